@@ -14,8 +14,8 @@ namespace ColorCrush
     class Bricks
     {
         /// <summary>
-        /// Count of cells that are not Color.Black. It is set only in Initialize, so later level
-        /// loads and test patterns do not change it.
+        /// Count of cells that are not Color.Black in the level Initialize loads. It is set only
+        /// there, so later level loads and test patterns do not change it.
         /// </summary>
         public int numOfBricksLeft;
      
@@ -43,13 +43,10 @@ namespace ColorCrush
             // this order.
             this.brickLevelDesign = levelDesign;
 
+            LoadLevel(level);
+
             //number of bricks present
             this.numOfBricksLeft = NumberOfBricksLeft();
-
-            // numOfBricksLeft is counted from the grid as it was passed in, before this call
-            // replaces its contents. Moving the count after LoadLevel would make it count the
-            // loaded level instead.
-            LoadLevel(level);
 
         }
 
@@ -223,24 +220,7 @@ namespace ColorCrush
             //clear
             if (currentKeyboardState.IsKeyDown(Keys.D0))
             {
-                // After clearing, the loop below fills every cell with gray, so the grid ends up
-                // full rather than empty. The ClearBricks call has no visible effect on the
-                // result.
                 ClearBricks();
-
-                //entire grid
-                for (int i = 0; i <= Global.gridWidthInChars - 1; i++)
-                {
-                    // Uses the Global grid size rather than the fixed 13 by 29 used elsewhere, so
-                    // it covers the whole array whatever its size.
-                    for (int j = 0; j <= Global.gridHeightInChars - 1; j++)
-                    {
-                        // Every cell becomes a gray brick. The count in numOfBricksLeft is not
-                        // updated here.
-                        brickLevelDesign[i, j] = Color.Gray;
-
-                    }
-                }
             }
         }
 
