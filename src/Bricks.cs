@@ -14,8 +14,8 @@ namespace ColorCrush
     class Bricks
     {
         /// <summary>
-        /// Count of cells that are not Color.Black in the level Initialize loads. It is set only
-        /// there, so later level loads and test patterns do not change it.
+        /// Count of cells that are not Color.Black. Initialize counts the level it loads, and
+        /// Update counts again after its level loads and test patterns.
         /// </summary>
         public int numOfBricksLeft;
      
@@ -222,6 +222,9 @@ namespace ColorCrush
             {
                 ClearBricks();
             }
+
+            //number of bricks present after any level change or test pattern above
+            this.numOfBricksLeft = NumberOfBricksLeft();
         }
 
         /// <summary>

@@ -48,6 +48,7 @@ namespace ColorCrush.Tests
             Frame(bricks, new[] { Keys.Up }, new Keys[0], ref level, ref monochrome);
             Assert.Equal(2, level);
             Assert.Equal(LevelGrid(2), bricks.brickLevelDesign);
+            Assert.Equal(CountBricks(LevelGrid(2)), bricks.numOfBricksLeft);
 
             // Held: down in the previous frame too.
             Frame(bricks, new[] { Keys.Up }, new[] { Keys.Up }, ref level, ref monochrome);
@@ -178,6 +179,7 @@ namespace ColorCrush.Tests
             // Key 0: clear.
             Frame(bricks, new[] { Keys.D0 }, new Keys[0], ref level, ref monochrome);
             Assert.Equal(0, CountBricks(grid));
+            Assert.Equal(0, bricks.numOfBricksLeft);
         }
 
         [Fact]
